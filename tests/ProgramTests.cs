@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace APM3Pro.Tests
+{
+    // One class: the open forms are shared by the whole process, and xunit runs classes in parallel.
+    public class ProgramTests
+    {
+        // Runs Program.Main as the program does and closes each window it opens, noting the
+        // window's type with its caption, or for the main window the values of its four boxes.
+        private static List<string> Run(params string[] args)
+        {
+            var seen = new List<string>();
+            EventHandler idle = (sender, e) =>
+            {
+                if (Application.OpenForms.Count == 0)
+                    return;
+                Form form = Application.OpenForms[0];
+                string shown = form.GetType().Name + ": " + form.Text;
+                if (form is APMMainForm)
+                    shown = "APMMainForm: " + string.Join("|", Array.ConvertAll(
+                        new[] { "textBoxDomainName", "textBoxUserName", "textBoxPassword", "textBoxProfilePath" },
+                        name => form.Controls[name].Text));
+                seen.Add(shown);
+                form.Close();
+            };
+            Application.Idle += idle;
+            try
+            {
+                typeof(APMMainForm).Assembly.GetType("APM3Pro.Program")
+                    .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { args });
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+            return seen;
+        }
+
+        // Runs Program.Main with no arguments in a new working folder, with apm.ini holding the
+        // given text, or with no apm.ini where it is null.
+        private static List<string> RunInFolder(string apmIni)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            string before = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                if (apmIni != null)
+                    File.WriteAllText("apm.ini", apmIni);
+                return Run();
+            }
+            finally
+            {
+                Environment.CurrentDirectory = before;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void AllFourSwitchesOpenTheMainWindowWithTheirValues()
+        {
+            Assert.Equal(new[] { @"APMMainForm: CORP|alice|secret|C:\Users\alice" },
+                Run("-DomainName", "CORP", "-UserName", "alice", "-Password", "secret", "-ProfilePath", @"C:\Users\alice"));
+        }
+
+        [Theory]
+        [InlineData("-DomainName", "CORP", "-UserName", "alice", "-Password", "secret")]
+        [InlineData("-DomainName", "CORP", "-UserName", "alice", "-Password", "secret", "-ProfilePath")]
+        public void AMissingSwitchOrValueShowsOnlyTheUsageMessage(params string[] args)
+        {
+            Assert.Equal(new[] { "MessageBoxForm: Usage paramaters" }, Run(args));
+        }
+
+        [Theory]
+        [InlineData("CORP\nalice\nsecret\nC:\\Users\\alice\n", @"APMMainForm: CORP|alice|secret|C:\Users\alice")]
+        [InlineData("CORP\nalice\n", "APMMainForm: CORP|alice||")]
+        public void NoArgumentsOpenTheMainWindowWithTheLinesOfApmIni(string apmIni, string expected)
+        {
+            Assert.Equal(new[] { expected }, RunInFolder(apmIni));
+        }
+
+        [Fact]
+        public void NoArgumentsAndNoApmIniOpenTheMainWindowEmpty()
+        {
+            Assert.Equal(new[] { "APMMainForm: |||" }, RunInFolder(null));
+        }
+
+        [Fact]
+        public void SwitchesMatchInAnyCaseWithEitherPrefixTheLaterValueWinsAndAStrayValueIsIgnored()
+        {
+            Assert.Equal(new[] { "APMMainForm: CORP|alice|secret|profile" },
+                Run("stray", "/domainname", "OTHER", "-DOMAINNAME", "CORP", "ignored", "-username", "alice", "/Password", "secret", "-ProfilePath", "profile"));
+        }
+    }
+}
