@@ -10,8 +10,8 @@ namespace APM3Pro.Tests
     // One class: the open forms are shared by the whole process, and xunit runs classes in parallel.
     public class ProgramTests
     {
-        // Runs Program.Main as the program does and closes each window it opens, noting the
-        // window's type with its caption, or for the main window the values of its four boxes.
+        // Runs Program.Main and closes each window it opens, noting the message box's caption
+        // or the main window's four values.
         private static List<string> Run(params string[] args)
         {
             var seen = new List<string>();
@@ -20,12 +20,9 @@ namespace APM3Pro.Tests
                 if (Application.OpenForms.Count == 0)
                     return;
                 Form form = Application.OpenForms[0];
-                string shown = form.GetType().Name + ": " + form.Text;
-                if (form is APMMainForm)
-                    shown = "APMMainForm: " + string.Join("|", Array.ConvertAll(
-                        new[] { "textBoxDomainName", "textBoxUserName", "textBoxPassword", "textBoxProfilePath" },
-                        name => form.Controls[name].Text));
-                seen.Add(shown);
+                seen.Add(form is APMMainForm ? string.Join("|", Array.ConvertAll(
+                    new[] { "textBoxDomainName", "textBoxUserName", "textBoxPassword", "textBoxProfilePath" },
+                    name => form.Controls[name].Text)) : form.GetType().Name + ": " + form.Text);
                 form.Close();
             };
             Application.Idle += idle;
@@ -42,14 +39,11 @@ namespace APM3Pro.Tests
             return seen;
         }
 
-        // Runs Program.Main with no arguments in a new working folder, with apm.ini holding the
-        // given text, or with no apm.ini where it is null.
+        // Runs Program.Main with no arguments in a new working folder, with apm.ini if given.
         private static List<string> RunInFolder(string apmIni)
         {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
             string before = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = folder;
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
             try
             {
                 if (apmIni != null)
@@ -58,15 +52,15 @@ namespace APM3Pro.Tests
             }
             finally
             {
+                Directory.Delete(Environment.CurrentDirectory, true);
                 Environment.CurrentDirectory = before;
-                Directory.Delete(folder, true);
             }
         }
 
         [Fact]
         public void AllFourSwitchesOpenTheMainWindowWithTheirValues()
         {
-            Assert.Equal(new[] { @"APMMainForm: CORP|alice|secret|C:\Users\alice" },
+            Assert.Equal(new[] { @"CORP|alice|secret|C:\Users\alice" },
                 Run("-DomainName", "CORP", "-UserName", "alice", "-Password", "secret", "-ProfilePath", @"C:\Users\alice"));
         }
 
@@ -79,23 +73,18 @@ namespace APM3Pro.Tests
         }
 
         [Theory]
-        [InlineData("CORP\nalice\nsecret\nC:\\Users\\alice\n", @"APMMainForm: CORP|alice|secret|C:\Users\alice")]
-        [InlineData("CORP\nalice\n", "APMMainForm: CORP|alice||")]
-        public void NoArgumentsOpenTheMainWindowWithTheLinesOfApmIni(string apmIni, string expected)
+        [InlineData("CORP\nalice\nsecret\nC:\\Users\\alice\n", @"CORP|alice|secret|C:\Users\alice")]
+        [InlineData("CORP\nalice\n", "CORP|alice||")]
+        [InlineData(null, "|||")]
+        public void NoArgumentsOpenTheMainWindowWithApmIniOrEmpty(string apmIni, string expected)
         {
             Assert.Equal(new[] { expected }, RunInFolder(apmIni));
         }
 
         [Fact]
-        public void NoArgumentsAndNoApmIniOpenTheMainWindowEmpty()
-        {
-            Assert.Equal(new[] { "APMMainForm: |||" }, RunInFolder(null));
-        }
-
-        [Fact]
         public void SwitchesMatchInAnyCaseWithEitherPrefixTheLaterValueWinsAndAStrayValueIsIgnored()
         {
-            Assert.Equal(new[] { "APMMainForm: CORP|alice|secret|profile" },
+            Assert.Equal(new[] { "CORP|alice|secret|profile" },
                 Run("stray", "/domainname", "OTHER", "-DOMAINNAME", "CORP", "ignored", "-username", "alice", "/Password", "secret", "-ProfilePath", "profile"));
         }
     }
