@@ -109,13 +109,15 @@ namespace APM3Pro
                     FileInfo fileApmIni = new FileInfo("apm.ini");
                     if (fileApmIni.Exists)
                     {
-                        StreamReader readFile = new StreamReader("apm.ini");
-                        // The lines are read in a fixed order: domain, user name, password,
-                        // profile path.
-                        domainName = readFile.ReadLine();
-                        userName = readFile.ReadLine();
-                        password = readFile.ReadLine();
-                        profilePath = readFile.ReadLine();
+                        using (StreamReader readFile = new StreamReader("apm.ini"))
+                        {
+                            // The lines are read in a fixed order: domain, user name, password,
+                            // profile path.
+                            domainName = readFile.ReadLine();
+                            userName = readFile.ReadLine();
+                            password = readFile.ReadLine();
+                            profilePath = readFile.ReadLine();
+                        }
 
                         Application.EnableVisualStyles();
                         Application.SetCompatibleTextRenderingDefault(false);
